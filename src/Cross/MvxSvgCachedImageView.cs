@@ -5,6 +5,9 @@ using FFImageLoading.Work;
 using Foundation;
 using UIKit;
 using System.Collections.Generic;
+using System.IO;
+using SkiaSharp;
+using Svg.Skia;
 
 namespace FFImageLoading.Cross
 {
@@ -16,6 +19,8 @@ namespace FFImageLoading.Cross
     [Register("MvxSvgCachedImageView")]
     public class MvxSvgCachedImageView : MvxCachedImageView
     {
+        private Dictionary<string, string> _replaceStringMap;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MvxSvgCachedImageView() : base() { }
 
@@ -32,11 +37,23 @@ namespace FFImageLoading.Cross
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnPropertyChanged(string propertyName)
-        { }
+        {
+            base.OnPropertyChanged(propertyName);
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void SetupOnBeforeImageLoading(TaskParameter imageLoader)
-        { }
+        {
+            imageLoader.DataResolver = path =>
+            {
+                var svg = File.ReadAllText(path);
+                foreach (var pair in _replaceStringMap ?? new Dictionary<string, string>())
+                    svg = svg.Replace(pair.Key, pair.Value);
+                using var image = new MemoryStream();
+                SKSvg.CreateFromSvg(svg).Save(image, SKColors.Empty);
+                return image.ToArray();
+            };
+        }
 
         /// <summary>
         /// Write-only, so bindings can push a replacement map but nothing can read it back.
@@ -45,7 +62,10 @@ namespace FFImageLoading.Cross
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
-            { }
+            {
+                _replaceStringMap = value;
+                OnPropertyChanged(nameof(ReplaceStringMap));
+            }
         }
     }
 }

@@ -1,0 +1,9 @@
+using System;
+
+namespace FFImageLoading
+{
+    public sealed class PreserveAttribute : Attribute
+    {
+        public bool AllMembers;
+    }
+}
